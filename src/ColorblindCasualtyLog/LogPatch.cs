@@ -1,0 +1,23 @@
+using HarmonyLib;
+using TaleWorlds.Library;
+using TaleWorlds.MountAndBlade.ViewModelCollection.HUD.KillFeed;
+
+namespace ColorblindCasualtyLog
+{
+    [HarmonyPatch(typeof(SPMissionKillNotificationItemVM), "friendlyColor", MethodType.Getter)]
+    internal class LogPatch
+    {
+        public static bool Prefix(ref Color __result)
+        {
+            if (LogPatch2.unconscious)
+            {
+                __result = Color.ConvertStringToColor("#00DDFFFF");
+            }
+            else
+            {
+                __result = Color.ConvertStringToColor("#0000CCFF");
+            }
+            return false;
+        }
+    }
+}

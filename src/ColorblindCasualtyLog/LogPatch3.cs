@@ -1,0 +1,23 @@
+using HarmonyLib;
+using TaleWorlds.Library;
+using TaleWorlds.MountAndBlade.ViewModelCollection.HUD.KillFeed;
+
+namespace ColorblindCasualtyLog
+{
+    [HarmonyPatch(typeof(SPMissionKillNotificationItemVM), "enemyColor", MethodType.Getter)]
+    class LogPatch3
+    {
+        public static bool Prefix(ref Color __result)
+        {
+            if (LogPatch2.unconscious)
+            {
+                __result = Color.ConvertStringToColor("#FF8000FF");
+            }
+            else
+            {
+                __result = Color.ConvertStringToColor("#FF0000FF");
+            }
+            return false;
+        }
+    }
+}
