@@ -1,5 +1,4 @@
 using HarmonyLib;
-using TaleWorlds.Core;
 using TaleWorlds.MountAndBlade;
 
 namespace ColorblindCasualtyLog
@@ -9,8 +8,7 @@ namespace ColorblindCasualtyLog
         protected override void OnSubModuleLoad()
         {
             base.OnSubModuleLoad();
-            Harmony harmony = new Harmony("example.colorblindcasualtylog.patch");
-            harmony.PatchAll();
+            new Harmony("example.colorblindcasualtylog.patch").PatchAll();
         }
     }
 }
