@@ -6,7 +6,7 @@ using TaleWorlds.MountAndBlade.ViewModelCollection.HUD.KillFeed;
 namespace ColorblindCasualtyLog
 {
     [HarmonyPatch(typeof(SPKillFeedVM), "OnAgentRemoved")]
-    class LogPatch2
+    class AgentRemovedPatch
     {
         public static bool unconscious = false;
         public static bool Prefix(ref Agent affectedAgent)

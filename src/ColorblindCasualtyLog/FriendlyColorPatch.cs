@@ -5,11 +5,11 @@ using TaleWorlds.MountAndBlade.ViewModelCollection.HUD.KillFeed;
 namespace ColorblindCasualtyLog
 {
     [HarmonyPatch(typeof(SPMissionKillNotificationItemVM), "friendlyColor", MethodType.Getter)]
-    internal class LogPatch
+    internal class FriendlyColorPatch
     {
         public static bool Prefix(ref Color __result)
         {
-            if (LogPatch2.unconscious)
+            if (AgentRemovedPatch.unconscious)
             {
                 __result = Color.ConvertStringToColor("#00DDFFFF");
             }

@@ -5,11 +5,11 @@ using TaleWorlds.MountAndBlade.ViewModelCollection.HUD.KillFeed;
 namespace ColorblindCasualtyLog
 {
     [HarmonyPatch(typeof(SPMissionKillNotificationItemVM), "enemyColor", MethodType.Getter)]
-    class LogPatch3
+    class EnemyColorPatch
     {
         public static bool Prefix(ref Color __result)
         {
-            if (LogPatch2.unconscious)
+            if (AgentRemovedPatch.unconscious)
             {
                 __result = Color.ConvertStringToColor("#FF8000FF");
             }
